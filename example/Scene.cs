@@ -55,6 +55,13 @@ public class Scene
         }
     }
 
+    //Unloading calls OnDestroy on every behaviour, as the engine does when the scene goes
+    public void Unload()
+    {
+        foreach (var behaviour in behaviours)
+            behaviour.GetType().GetMethod("OnDestroy", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)?.Invoke(behaviour, null);
+    }
+
     private T Add<T>(GameObject owner) where T : MonoBehaviour, new()
     {
         var behaviour = owner.AddComponent<T>();

@@ -55,6 +55,13 @@ public class GameManager : MonoBehaviour
         InsultButtonClicked.Insulted += RandomNumber; //Subscribes to an event that will enter random insult
     }
 
+    private void OnDestroy() //function that gets called when the gameobject is destroyed, the static events would keep calling it otherwise
+    {
+        ButtonClicked.onClick -= GetData;
+        ButtonClicked.NextPhase -= Nextphase;
+        InsultButtonClicked.Insulted -= RandomNumber;
+    }
+
 
 
     /// <summary>

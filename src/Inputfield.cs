@@ -19,6 +19,11 @@ public class Inputfield : MonoBehaviour // This Function is connected to the Inp
         ButtonClicked.onClick += UserInput;
     }
 
+    private void OnDestroy() // Function that gets called when the gameobject is destroyed, so the static event doesn't keep calling it
+    {
+        ButtonClicked.onClick -= UserInput;
+    }
+
 
     
     public void UserInput() //Function that reads out the input fields

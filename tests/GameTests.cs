@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Xunit;
 
 // One class, so the tests don't run in parallel: the scripts' events are static, and every scene
-// built here keeps its handlers. Each test asserts only on the scene it built.
+// built here keeps its handlers until it is unloaded. Each test asserts only on the scene it built.
 public class GameTests
 {
     private const string EndLine = "You reached the End of Insults Bartholomew-Fit, But soon I will have some more for you!";
@@ -78,5 +78,19 @@ public class GameTests
         Assert.Equal(EndLine, shown[50]);
         Assert.NotEqual(EndLine, shown[51]);
         Assert.Single(scene.Manager.AlreadyDone);
+    }
+
+    [Fact]
+    public void UnloadedSceneNoLongerHearsTheButtons()
+    {
+        var old = new Scene();
+        old.Fields[0].text = "Zed";
+        old.Unload();
+        Press(Answered(), 1);
+
+        Assert.True(old.Fields[0].gameObject.activeInHierarchy);
+        Assert.Null(old.Manager.Fname);
+        Assert.False(old.InsultButton.gameObject.activeInHierarchy);
+        Assert.Equal("", old.InsultText.text);
     }
 }
