@@ -51,7 +51,7 @@ public class Scene
         foreach (var behaviour in behaviours)
         {
             if (behaviour.gameObject.activeInHierarchy)
-                behaviour.GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)?.Invoke(behaviour, null);
+                Call(behaviour, "Start");
         }
     }
 
@@ -59,7 +59,13 @@ public class Scene
     public void Unload()
     {
         foreach (var behaviour in behaviours)
-            behaviour.GetType().GetMethod("OnDestroy", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)?.Invoke(behaviour, null);
+            Call(behaviour, "OnDestroy");
+    }
+
+    //The engine calls these messages by name, whether they are private or public
+    private static void Call(MonoBehaviour behaviour, string message)
+    {
+        behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)?.Invoke(behaviour, null);
     }
 
     private T Add<T>(GameObject owner) where T : MonoBehaviour, new()
