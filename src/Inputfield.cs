@@ -32,7 +32,6 @@ public class Inputfield : MonoBehaviour // This Function is connected to the Inp
         // until it is filled.
         if (Ifield.text.Length > 0)//evaluates if you have filled something in
         {
-            var Inpfield = Ifield.text;
             gameObject.SetActive(false);
             Gtext.SetActive(false);
         }
